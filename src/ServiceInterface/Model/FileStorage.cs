@@ -3,10 +3,8 @@ namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
     /// <summary>
     /// 文件存储对象
     /// </summary>
-    public class FileStorage
+    public partial class FileStorage
     {
-        public string StorageId;
-
         /// <summary>
         /// 服务名称（sample：VALRELIO.Services.AccessGate.ExecRemoteService.ManageControlWebUI）
         /// </summary>

@@ -28,22 +28,13 @@ namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
         Overdue = 3,
     }
 
-    public class ServiceControlPool
+    public partial class ServiceControlPool
     {
-        /// <summary>
-        /// 批次号  
-        /// 使用时间滴答数
-        /// </summary>
-        public long TimeTickBatch;
         /// <summary>
         /// 控制次数 
         /// 自动增长
         /// </summary>
         public int Auto_Increment;
-        /// <summary>
-        /// 操作标识
-        /// </summary>
-        public OperateFlag OperateFlag;
         /// <summary>
         /// 控制状态  
         /// 本地

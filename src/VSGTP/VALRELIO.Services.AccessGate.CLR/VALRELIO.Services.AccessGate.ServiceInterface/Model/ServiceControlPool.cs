@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
 {
-    public class ServiceControlPool
+    public partial class ServiceControlPool
     {
         /// <summary>
         /// 池标识

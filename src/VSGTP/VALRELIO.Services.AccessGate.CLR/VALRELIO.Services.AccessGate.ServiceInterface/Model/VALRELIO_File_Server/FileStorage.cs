@@ -3,7 +3,7 @@ using System.Collections.Generic;
 
 namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
 {
-    public class FileStorage
+    public partial class FileStorage
     {
         public FileStorage()
         {

@@ -1,0 +1,9 @@
+namespace VALRELIO.Services.AccessGate.Common.SysConfig
+{
+    /// <summary>
+    /// VALRELIO 应用
+    /// </summary>
+    public class ValrelioApp
+    {
+    }
+}
