@@ -142,7 +142,7 @@ namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
         public int ID;
         [XmlAttribute("Name")]
         public string Name;
-        [XmlAttribute("Name")]
+        [XmlAttribute("Flage")]
         public bool Flage;
         [XmlAttribute("Code")]
         public string Code;
