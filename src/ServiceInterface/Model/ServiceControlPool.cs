@@ -1,46 +1,60 @@
+using System;
+using System.Collections.Generic;
+
 namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
 {
-    public enum OperateFlag
-    {
-        None = 0,
-        Power = 1,
-        Stop = 2,
-        Delet = 3,
-    }
-
-    public enum ControlPoolStatus
-    {
-        /// <summary>
-        /// 本地节点
-        /// </summary>
-        Nodo = 0,
-        /// <summary>
-        /// 操作成功
-        /// </summary>
-        Success = 1,
-        /// <summary>
-        /// 操作失败
-        /// </summary>
-        Failure = 2,
-        /// <summary>
-        /// 过期
-        /// </summary>
-        Overdue = 3,
-    }
-
     public partial class ServiceControlPool
     {
         /// <summary>
-        /// 控制次数 
-        /// 自动增长
+        /// 池标识
         /// </summary>
-        public int Auto_Increment;
+        public string PoolId;
+
         /// <summary>
-        /// 控制状态  
-        /// 本地
-        /// 失败
-        /// 成功
+        /// 合并时间刻度
         /// </summary>
-        public ControlPoolStatus ControlPoolStatus;
+        public long TimeTickBatch;
+
+        /// <summary>
+        /// 服务关系标识
+        /// </summary>
+        public string RelId;
+
+        /// <summary>
+        /// 操作标记
+        /// </summary>
+        public OperateFlag OperateFlag;
+
+        /// <summary>
+        /// 添加时间
+        /// </summary>
+        public DateTime AddTime;
+
+        /// <summary>
+        /// 操作状态
+        /// </summary>
+        public ControlPoolStatus Status;
+
+        /// <summary>
+        /// 处理完成时间
+        /// </summary>
+        public DateTime DoneTime;
+
+        /// <summary>
+        /// 备注
+        /// </summary>
+        public string OperateNote;
+
+        /// <summary>
+        /// 依赖操作
+        /// </summary>
+        public List<ServiceControlPool> PowerDependService;
+
+
+        public ServiceControlPool()
+        {
+            PowerDependService = new List<ServiceControlPool>();
+            AddTime = System.DateTime.Now;
+        }
     }
 }
