@@ -61,18 +61,18 @@ namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
         }
         public KeyValuePair<RunningStatus, string> GetServerStatusAndMsg(string serviceId)
         {
-            ServiceComputer serverComponent = ServiceFactory<IPlatSettingProvider>.CreateInstance().GetServiceComputer(this.PlatId, this.ComputerId);
-            List<RelComputerService> relCC = serverComponent.RelComputerService.FindAll(a => a.ServiceId == serviceId);
-            if (relCC.Count == 0) return new KeyValuePair<RunningStatus, string>(RunningStatus.Deleted, "未找到对应服务");
-            if (relCC.TrueForAll(a => a.IsOpen && a.RunStatus == RunProcessedStatus.Running))
+            ServiceComputer serviceComputer = ServiceFactory<IPlatSettingProvider>.CreateInstance().GetServiceComputer(this.PlatId, this.ComputerId);
+            List<RelComputerService> relServices = serviceComputer.RelComputerService.FindAll(a => a.ServiceId == serviceId);
+            if (relServices.Count == 0) return new KeyValuePair<RunningStatus, string>(RunningStatus.Deleted, "未找到对应服务");
+            if (relServices.TrueForAll(a => a.IsOpen && a.RunStatus == RunProcessedStatus.Running))
                 return new KeyValuePair<RunningStatus, string>(RunningStatus.InService, "");
-            if (relCC.TrueForAll(a => a.IsOpen && a.RunStatus == RunProcessedStatus.Stopped))
+            if (relServices.TrueForAll(a => a.IsOpen && a.RunStatus == RunProcessedStatus.Stopped))
                 return new KeyValuePair<RunningStatus, string>(RunningStatus.Stoped, "停止运行状态");
-            if (relCC.TrueForAll(a => a.IsOpen == false))
+            if (relServices.TrueForAll(a => a.IsOpen == false))
                 return new KeyValuePair<RunningStatus, string>(RunningStatus.NotFind, "启用标识全部为停用");
-            if (relCC.Count > 1)
+            if (relServices.Count > 1)
             {
-                if (relCC.Exists(a => a.IsOpen && a.RunStatus == RunProcessedStatus.Running))
+                if (relServices.Exists(a => a.IsOpen && a.RunStatus == RunProcessedStatus.Running))
                     return new KeyValuePair<RunningStatus, string>(RunningStatus.InService, "需要检查某网络地址对应的服务，暂未启用");
             }
             return new KeyValuePair<RunningStatus, string>(RunningStatus.Abnormal, "");

@@ -14,9 +14,9 @@ namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
 
         public override void Process(HttpResponse response)
         {
-            int n = 0;
-            int.TryParse(NetType, out n);
-            PlatInfo plat = ServiceFactory<IEntryServiceProvider>.CreateInstance().ProsessTagService(this.PlatId, this.Tag, n);
+            int netType = 0;
+            int.TryParse(NetType, out netType);
+            PlatInfo plat = ServiceFactory<IEntryServiceProvider>.CreateInstance().ProsessTagService(this.PlatId, this.Tag, netType);
             string xml = Xml.SerializeToXmlStr<PlatInfo>(plat, false);
             response.Clear();
             response.ClearHeaders();

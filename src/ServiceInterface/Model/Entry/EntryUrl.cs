@@ -9,9 +9,9 @@ namespace VALRELIO.Services.AccessGate.ServiceInterface.Model
 
         public override void Process(HttpResponse response)
         {
-            int n = 0;
-            int.TryParse(NetType, out n);
-            string url = ServiceFactory<IEntryServiceProvider>.CreateInstance().ProsessServiceNameForServiceUrl(this.PlatId, RedirectServiceName, n);
+            int netType = 0;
+            int.TryParse(NetType, out netType);
+            string url = ServiceFactory<IEntryServiceProvider>.CreateInstance().ProsessServiceNameForServiceUrl(this.PlatId, RedirectServiceName, netType);
 
             if (url.IndexOf('?') > 0)
             {
